@@ -1,0 +1,9 @@
+namespace TelreRo.Common.Services.EmailClientService
+{
+    public interface IEMailClientOpener
+    {
+        string ErrorMessage { get; set; }
+
+        void Open(EmailClientMessage clientMessage);
+    }
+}
